@@ -1,0 +1,65 @@
+using System;
+using System.Net;
+using System.Threading.Tasks;
+using PhoenixAPICallTester.Helpers;
+using PhoenixAPICallTester.Models;
+using RestSharp;
+using RestSharp.Extensions.MonoHttp;
+
+namespace PhoenixAPICallTester.Services
+{
+    public class RequestService
+    {
+        public async Task<IRestResponse> ExecuteAsync(RequestParams requestParams, bool useProxy = false)
+        {
+            var encodedURL = HttpUtility.HtmlEncode(requestParams.URL);
+            RestClient client;
+            if (useProxy)
+            {
+                client = new RestClient(encodedURL);
+                client.Proxy = new WebProxy(requestParams.Proxy.Host, requestParams.Proxy.Port)
+                {
+                    Credentials = SetCredentials(requestParams)
+                };
+            }
+            else
+            {
+                client = new RestClient(encodedURL);
+            }
+            SetServicePointManager();
+            var request = SetRequest(requestParams, EnumHelper.ParseEnum<Method>(requestParams.Method));
+            return await client.ExecuteTaskAsync(request);
+        }
+
+        private static NetworkCredential SetCredentials(RequestParams requestParams)
+        {
+            if (!string.IsNullOrWhiteSpace(requestParams.Credentials.Domain))
+            {
+                return new NetworkCredential(requestParams.Credentials.UserName,
+                        requestParams.Credentials.Password, requestParams.Credentials.Domain);
+            }
+            return new NetworkCredential(requestParams.Credentials.UserName,
+                requestParams.Credentials.Password);
+        }
+
+        private static void SetServicePointManager()
+        {
+            ServicePointManager.Expect100Continue = true;
+            ServicePointManager.SecurityProtocol = (SecurityProtocolType.Ssl3 | SecurityProtocolType.Tls |
+                SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12);
+        }
+
+        private static RestRequest SetRequest(RequestParams seedbinRequest, Method method)
+        {
+            var request = new RestRequest(method);
+            if (seedbinRequest.QueryParams != null)
+            {
+                foreach (var uriParams in seedbinRequest.QueryParams)
+                {
+                    request.AddQueryParameter(uriParams.Key, uriParams.Value);
+                }
+            }
+            return request;
+        }
+    }
+}
