@@ -195,7 +195,7 @@ namespace PhoenixAPICallTester
         {
             var textBox = sender as TextBox;
 
-            if (string.IsNullOrWhiteSpace(textBox.Text))
+            if (string.IsNullOrWhiteSpace(textBox.Text) && textBox.Text.Length > 0)
                 textBox.Text = null;
         }
 

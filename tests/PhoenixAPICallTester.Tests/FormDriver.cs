@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Diagnostics;
 using System.Linq;
 using System.Runtime.ExceptionServices;
@@ -10,32 +11,54 @@ using Xunit;
 
 namespace PhoenixAPICallTester.Tests
 {
-    // Creates and shows the real frmMain on an STA thread of its own and runs a test against it.
+    // Creates and shows the real frmMain and runs a test against it, always on one STA thread of its own:
+    // Mono's Windows Forms posts an awaited continuation to the thread that created the first form.
     internal static class FormDriver
     {
-        public static void Run(Action<frmMain> test)
+        private static readonly BlockingCollection<Action> _work = new BlockingCollection<Action>();
+
+        static FormDriver()
         {
-            Exception failure = null;
             var thread = new Thread(() =>
             {
                 SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-                using (var form = new frmMain())
+                foreach (var work in _work.GetConsumingEnumerable())
+                {
+                    work();
+                }
+            });
+            thread.IsBackground = true;
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+        }
+
+        public static void Run(Action<frmMain> test)
+        {
+            Exception failure = null;
+            using (var done = new ManualResetEventSlim())
+            {
+                _work.Add(() =>
                 {
                     try
                     {
-                        form.Show();
-                        Application.DoEvents();
-                        test(form);
+                        using (var form = new frmMain())
+                        {
+                            form.Show();
+                            Application.DoEvents();
+                            test(form);
+                        }
                     }
                     catch (Exception exc)
                     {
                         failure = exc;
                     }
-                }
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            thread.Join();
+                    finally
+                    {
+                        done.Set();
+                    }
+                });
+                done.Wait();
+            }
             if (failure != null)
             {
                 ExceptionDispatchInfo.Capture(failure).Throw();
