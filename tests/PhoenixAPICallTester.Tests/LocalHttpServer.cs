@@ -63,10 +63,8 @@ namespace PhoenixAPICallTester.Tests
                         var colon = header.IndexOf(':');
                         request.Headers[header.Substring(0, colon)] = header.Substring(colon + 1).Trim();
                     }
-                    if (request.Headers.TryGetValue("Content-Length", out var length) && int.Parse(length) > 0)
-                    {
-                        reader.Read(new char[int.Parse(length)], 0, int.Parse(length));
-                    }
+                    var length = request.Headers.TryGetValue("Content-Length", out var value) ? int.Parse(value) : 0;
+                    reader.Read(new char[length], 0, length);
                     Requests.Enqueue(request);
                     var bytes = Encoding.UTF8.GetBytes(_answer(request));
                     stream.Write(bytes, 0, bytes.Length);
