@@ -10,10 +10,5 @@ namespace RestSharp.Extensions.MonoHttp
         {
             return WebUtility.UrlDecode(value);
         }
-
-        public static string HtmlEncode(string value)
-        {
-            return WebUtility.HtmlEncode(value);
-        }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Net;
 using System.Text;
 using System.Windows.Forms;
 using PhoenixAPICallTester.Helpers;
@@ -26,19 +27,19 @@ namespace PhoenixAPICallTester.Tests
             using (var server = new LocalHttpServer(request =>
             {
                 var parts = request.Line.Split(' ');
-                var body = parts[0] + " " + parts[1].Substring(parts[1].IndexOf('?') + 1);
-                return LocalHttpServer.Answer("200 OK", body, "Content-Type: text/plain", "Set-Cookie: session=abc123; Path=/");
+                return LocalHttpServer.Answer("200 OK", parts[0] + " " + parts[1], "Content-Type: text/plain", "Set-Cookie: session=abc123; Path=/");
             }))
             {
                 FormDriver.Run(form =>
                 {
-                    var baseUrl = $"http://127.0.0.1:{server.Port}/echo";
+                    var baseUrl = $"http://127.0.0.1:{server.Port}/tom&jerry's";
                     form.Find<ComboBox>("cbbMethods").SelectedItem = EnumHelper.HttpMethods.POST;
                     form.Find<TextBox>("txtUrl").Text = baseUrl + "?color=red&size=2";
 
                     SendAndWait(form);
 
-                    Assert.Equal("POST color=red&size=2", form.Find<RichTextBox>("txtResponse").Text);
+                    Assert.Equal("POST /tom&jerry's?color=red&size=2", form.Find<RichTextBox>("txtResponse").Text);
+                    Assert.False(ServicePointManager.SecurityProtocol.HasFlag(SecurityProtocolType.Ssl3));
                     Assert.Equal("Status: OK", form.Find<StatusStrip>("statusStrip").Items["toolStripResponseStatus"].Text);
                     Assert.Equal("Cookies (1)", form.Find<TabPage>("tabCookies").Text);
                     var cookie = form.Find<DataGridView>("dgvCookies").Rows[0];

@@ -12,11 +12,11 @@ namespace PhoenixAPICallTester.Services
     {
         public async Task<IRestResponse> ExecuteAsync(RequestParams requestParams, bool useProxy = false)
         {
-            var encodedURL = HttpUtility.HtmlEncode(requestParams.URL);
+            var url = requestParams.URL;
             RestClient client;
             if (useProxy)
             {
-                client = new RestClient(encodedURL);
+                client = new RestClient(url);
                 client.Proxy = new WebProxy(requestParams.Proxy.Host, requestParams.Proxy.Port)
                 {
                     Credentials = SetCredentials(requestParams)
@@ -24,7 +24,7 @@ namespace PhoenixAPICallTester.Services
             }
             else
             {
-                client = new RestClient(encodedURL);
+                client = new RestClient(url);
             }
             SetServicePointManager();
             var request = SetRequest(requestParams, EnumHelper.ParseEnum<Method>(requestParams.Method));
@@ -45,7 +45,7 @@ namespace PhoenixAPICallTester.Services
         private static void SetServicePointManager()
         {
             ServicePointManager.Expect100Continue = true;
-            ServicePointManager.SecurityProtocol = (SecurityProtocolType.Ssl3 | SecurityProtocolType.Tls |
+            ServicePointManager.SecurityProtocol = (SecurityProtocolType.Tls |
                 SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12);
         }
 
