@@ -62,7 +62,7 @@ namespace PhoenixAPICallTester
             this.dgvHeaders = new System.Windows.Forms.DataGridView();
             this.tabLogs = new System.Windows.Forms.TabPage();
             this.dgvLogs = new System.Windows.Forms.DataGridView();
-            this.dvgLogColId = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgvLogColId = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dgvLogColTimestamp = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dgvLogColMethod = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dgvLogColBaseURL = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -606,7 +606,7 @@ namespace PhoenixAPICallTester
             this.dgvLogs.AllowUserToDeleteRows = false;
             this.dgvLogs.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvLogs.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.dvgLogColId,
+            this.dgvLogColId,
             this.dgvLogColTimestamp,
             this.dgvLogColMethod,
             this.dgvLogColBaseURL,
@@ -633,15 +633,15 @@ namespace PhoenixAPICallTester
             this.dgvLogs.Size = new System.Drawing.Size(1267, 394);
             this.dgvLogs.TabIndex = 1;
             // 
-            // dvgLogColId
+            // dgvLogColId
             // 
-            this.dvgLogColId.DataPropertyName = "dgvLogColId";
-            this.dvgLogColId.HeaderText = "Id";
-            this.dvgLogColId.MinimumWidth = 6;
-            this.dvgLogColId.Name = "dvgLogColId";
-            this.dvgLogColId.ReadOnly = true;
-            this.dvgLogColId.Visible = false;
-            this.dvgLogColId.Width = 125;
+            this.dgvLogColId.DataPropertyName = "dgvLogColId";
+            this.dgvLogColId.HeaderText = "Id";
+            this.dgvLogColId.MinimumWidth = 6;
+            this.dgvLogColId.Name = "dgvLogColId";
+            this.dgvLogColId.ReadOnly = true;
+            this.dgvLogColId.Visible = false;
+            this.dgvLogColId.Width = 125;
             // 
             // dgvLogColTimestamp
             // 
@@ -970,7 +970,7 @@ namespace PhoenixAPICallTester
         private System.Windows.Forms.Label lblDomain;
         private System.Windows.Forms.TabPage tabLogs;
         private System.Windows.Forms.DataGridView dgvLogs;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dvgLogColId;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgvLogColId;
         private System.Windows.Forms.DataGridViewTextBoxColumn dgvLogColTimestamp;
         private System.Windows.Forms.DataGridViewTextBoxColumn dgvLogColMethod;
         private System.Windows.Forms.DataGridViewTextBoxColumn dgvLogColBaseURL;
