@@ -246,7 +246,7 @@ namespace PhoenixAPICallTester
                 row.Cells[nameof(dgvLogColBaseURL)].Value = requestParams.URL;
                 row.Cells[nameof(dgvLogColQueryParameters)].Value = requestParams.QueryParams == null
                     ? null
-                    : string.Join(", ", requestParams.QueryParams.Select(s => $"{s.Key}={s.Value}")); ;
+                    : string.Join(", ", requestParams.QueryParams.Select(s => $"{s.Key}={s.Value}"));
                 row.Cells[nameof(dgvLogColProxyHost)].Value = !usingProxy ? string.Empty : requestParams.Proxy.Host;
                 row.Cells[nameof(dgvLogColProxyPort)].Value = !usingProxy ? string.Empty : requestParams.Proxy.Port.ToString();
                 row.Cells[nameof(dgvLogColCredentialsDomain)].Value = !usingProxy ? string.Empty : requestParams.Credentials.Domain;

@@ -9,17 +9,17 @@ namespace PhoenixAPICallTester.Extensions
     {
         public static string ToSize(this long value, EnumHelper.SizeUnits unit)
         {
-            return (value / (double)Math.Pow(1024, (Int64)unit)).ToString("0.00");
+            return (value / Math.Pow(1024, (Int64)unit)).ToString("0.00");
         }
 
         public static string ToSize(this int value, EnumHelper.SizeUnits unit)
         {
-            return (value / (double)Math.Pow(1024, (int)unit)).ToString("0.00");
+            return (value / Math.Pow(1024, (int)unit)).ToString("0.00");
         }
 
         public static string ToSize(this double value, EnumHelper.SizeUnits unit)
         {
-            return (value / (double)Math.Pow(1024, (int)unit)).ToString("0.00");
+            return (value / Math.Pow(1024, (int)unit)).ToString("0.00");
         }
 
         public static Dictionary<string, string> GetUrlParameters(this string url)
