@@ -49,12 +49,12 @@ namespace PhoenixAPICallTester.Services
                 SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12);
         }
 
-        private static RestRequest SetRequest(RequestParams seedbinRequest, Method method)
+        private static RestRequest SetRequest(RequestParams requestParams, Method method)
         {
             var request = new RestRequest(method);
-            if (seedbinRequest.QueryParams != null)
+            if (requestParams.QueryParams != null)
             {
-                foreach (var uriParams in seedbinRequest.QueryParams)
+                foreach (var uriParams in requestParams.QueryParams)
                 {
                     request.AddQueryParameter(uriParams.Key, uriParams.Value);
                 }
