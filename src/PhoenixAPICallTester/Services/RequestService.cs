@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using PhoenixAPICallTester.Helpers;
 using PhoenixAPICallTester.Models;
 using RestSharp;
-using RestSharp.Extensions.MonoHttp;
 
 namespace PhoenixAPICallTester.Services
 {
